@@ -1,0 +1,7 @@
+namespace BTnetElSendenWPF.ElaService {
+
+    public class InsuranceApplicationDto {
+
+        public string ApplicantName { get; set; }
+    }
+}

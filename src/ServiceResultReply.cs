@@ -1,0 +1,7 @@
+namespace BTnetElSendenWPF.ElaService {
+
+    public class ServiceResultReply {
+
+        public string Message { get; set; }
+    }
+}
